@@ -1,4 +1,4 @@
-// Stands in for the Unity editor, which is not here: only the members that the project calls.
+// Stands in for the Unity editor.
 using System;
 using System.Collections.Generic;
 
