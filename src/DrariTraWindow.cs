@@ -48,7 +48,7 @@ namespace CylaTro
 
         void OnGUI()
         {
-            isAuto = EditorPrefs.GetBool(autoKey);
+            isAuto = EditorPrefs.GetBool(autoKey = Application.dataPath + "isAuto");
 
             isAuto = EditorGUILayout.ToggleLeft("Auto-Processing", isAuto);
 
