@@ -21,7 +21,7 @@ namespace UnityEditor
         public MenuItem(string itemName, bool isValidateFunction, int priority) { }
     }
 
-    public class EditorWindow : UnityEngine.Object
+    public class EditorWindow
     {
         public static EditorWindow GetWindow(Type t, bool utility, string title) => (EditorWindow)Activator.CreateInstance(t);
 
