@@ -1,4 +1,5 @@
 using UnityEditor;
+using UnityEngine;
 using Xunit;
 
 namespace CylaTro
@@ -8,15 +9,16 @@ namespace CylaTro
         [Fact]
         public void AutoProcessingIsSavedAndHandedToDrariTra()
         {
-            DrariTra.isAuto = false;
-            Editor.Send("Init");
-            Assert.True(DrariTra.isAuto);
+            EditorPrefs.SetBool("AssetsisAuto", true);
             EditorGUILayout.click = "Auto-Processing";
             Editor.Send("OnGUI");
             Assert.False(DrariTra.isAuto);
             DrariTra.isAuto = true;
             Editor.Send("Init");
             Assert.False(DrariTra.isAuto);
+            Application.dataPath = "Other";
+            Editor.Send("Init");
+            Assert.True(DrariTra.isAuto);
         }
     }
 }
